@@ -421,6 +421,7 @@ namespace Wcc_lite_GUI
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemRun;
         private System.Windows.Forms.ToolStripMenuItem wccToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openShortcutsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveFileToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.IO.FileSystemWatcher fileSystemWatcher;
