@@ -217,6 +217,7 @@ namespace Wcc_lite_GUI
                     statusStrip1.Items.Add( newTool );
                 }
             }
+            statusStrip1.PerformLayout( );
         }
 
         private void Shortcut_Click( object sender, EventArgs e )
