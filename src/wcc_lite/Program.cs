@@ -8,6 +8,7 @@ namespace Wcc_lite_GUI
         [STAThread]
         static void Main( )
         {
+            Application.EnableVisualStyles( );
             Application.Run( new frmMain( ) );
         }
     }
