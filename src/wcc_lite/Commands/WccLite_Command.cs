@@ -26,7 +26,7 @@ namespace Wcc_lite_GUI
         public string GetName( )
         {
             var words = new List<string> { GetType( ).Name };
-            words.AddRange( Options( ).Where( p => p.Attributes[typeof( BareWordAttribute )] != null ).Select( p => p.GetValue( this ) as string ).Where( v => !string.IsNullOrEmpty( v ) ).Select( Quote ) );
+            words.AddRange( Values( Options( ).Where( Is<BareWordAttribute> ) ).Select( Quote ) );
             return string.Join( " ", words );
         }
 
@@ -34,7 +34,7 @@ namespace Wcc_lite_GUI
         {
             var variables = new List<KeyValuePair<string, string>>( );
 
-            foreach ( var p in Options( ).Where( o => o.Attributes[typeof( BareWordAttribute )] == null ) )
+            foreach ( var p in Options( ).Where( o => !Is<BareWordAttribute>( o ) ) )
             {
                 var value = p.GetValue( this );
 
@@ -52,12 +52,22 @@ namespace Wcc_lite_GUI
 
         public string GetOutfile( )
         {
-            return Options( ).Where( p => p.Attributes[typeof( ReportFileAttribute )] != null ).Select( p => p.GetValue( this ) as string ).FirstOrDefault( v => !string.IsNullOrEmpty( v ) ) ?? "";
+            return Values( Options( ).Where( Is<ReportFileAttribute> ) ).FirstOrDefault( ) ?? "";
         }
 
         private IEnumerable<PropertyDescriptor> Options( )
         {
             return TypeDescriptor.GetProperties( this ).Cast<PropertyDescriptor>( );
+        }
+
+        private IEnumerable<string> Values( IEnumerable<PropertyDescriptor> options )
+        {
+            return options.Select( p => p.GetValue( this ) as string ).Where( v => !string.IsNullOrEmpty( v ) );
+        }
+
+        private static bool Is<TAttribute>( PropertyDescriptor option ) where TAttribute : Attribute
+        {
+            return option.Attributes[typeof( TAttribute )] != null;
         }
 
         private static string Quote( string value )
