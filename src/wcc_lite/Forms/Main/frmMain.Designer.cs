@@ -39,7 +39,7 @@ namespace Wcc_lite_GUI
             this.tabPageOutfile = new System.Windows.Forms.TabPage( );
             this.textBoxOutfile = new System.Windows.Forms.TextBox( );
             this.menuStrip = new System.Windows.Forms.MenuStrip( );
-            this.toolStripMenuItemHelp = new System.Windows.Forms.ToolStripMenuItem( );
+            this.toolStripMenuItemFile = new System.Windows.Forms.ToolStripMenuItem( );
             this.wccToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem( );
             this.openShortcutsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem( );
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator( );
@@ -259,7 +259,7 @@ namespace Wcc_lite_GUI
             this.menuStrip.Dock = System.Windows.Forms.DockStyle.None;
             this.menuStrip.ImageScalingSize = new System.Drawing.Size( 24, 24 );
             this.menuStrip.Items.AddRange( new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemHelp,
+            this.toolStripMenuItemFile,
             this.runCommandToolStripMenuItem} );
             this.menuStrip.Location = new System.Drawing.Point( 0, 0 );
             this.menuStrip.Name = "menuStrip";
@@ -267,16 +267,16 @@ namespace Wcc_lite_GUI
             this.menuStrip.TabIndex = 1;
             this.menuStrip.Text = "menuStrip1";
             // 
-            // toolStripMenuItemHelp
+            // toolStripMenuItemFile
             // 
-            this.toolStripMenuItemHelp.DropDownItems.AddRange( new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemFile.DropDownItems.AddRange( new System.Windows.Forms.ToolStripItem[] {
             this.wccToolStripMenuItem,
             this.openShortcutsToolStripMenuItem,
             this.toolStripSeparator2,
             this.saveFileToolStripMenuItem} );
-            this.toolStripMenuItemHelp.Name = "toolStripMenuItemHelp";
-            this.toolStripMenuItemHelp.Size = new System.Drawing.Size( 50, 29 );
-            this.toolStripMenuItemHelp.Text = "File";
+            this.toolStripMenuItemFile.Name = "toolStripMenuItemFile";
+            this.toolStripMenuItemFile.Size = new System.Drawing.Size( 50, 29 );
+            this.toolStripMenuItemFile.Text = "File";
             // 
             // wccToolStripMenuItem
             // 
@@ -405,7 +405,7 @@ namespace Wcc_lite_GUI
         private System.Windows.Forms.TabPage tabPageLog;
         private System.Windows.Forms.TabPage tabPageOutfile;
         private System.Windows.Forms.MenuStrip menuStrip;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemHelp;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemFile;
         private System.Windows.Forms.TabPage tabPageCommands;
         private System.Windows.Forms.SplitContainer splitContainerCommands;
         private System.Windows.Forms.ListView listViewCommands;
