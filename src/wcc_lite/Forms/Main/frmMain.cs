@@ -222,9 +222,9 @@ namespace Wcc_lite_GUI
 
         private void Shortcut_Click( object sender, EventArgs e )
         {
-            var filename = (sender as ToolStripButton);
+            var button = (sender as ToolStripButton);
             var process = new Process( );
-            process.StartInfo.FileName = filename.Tag.ToString( );
+            process.StartInfo.FileName = button.Tag.ToString( );
             process.Start( );
         }
         #endregion ShortcutsUpdate
